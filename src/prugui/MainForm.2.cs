@@ -1969,9 +1969,9 @@ namespace prugui
             // cbBias
             // 
             this.cbBias.Items.AddRange(new object[] {
-            "Disabled",
-            "A",
-            "B"});
+            "BiasNone",
+            "BiasA",
+            "BiasB"});
             this.cbBias.Location = new System.Drawing.Point(73, 13);
             this.cbBias.Name = "cbBias";
             this.cbBias.Size = new System.Drawing.Size(116, 21);
@@ -2190,15 +2190,15 @@ namespace prugui
             // 
             this.cbZone.FormattingEnabled = true;
             this.cbZone.Items.AddRange(new object[] {
-            "Zone A",
-            "Zone B",
-            "Zone C",
-            "Zone D"});
+            "ZoneA",
+            "ZoneB",
+            "ZoneC",
+            "ZoneD"});
             this.cbZone.Location = new System.Drawing.Point(78, 13);
             this.cbZone.Name = "cbZone";
             this.cbZone.Size = new System.Drawing.Size(116, 21);
             this.cbZone.TabIndex = 1;
-            this.cbZone.Text = "Zone A";
+            this.cbZone.Text = "ZoneA";
             this.cbZone.SelectedIndexChanged += new System.EventHandler(this.cbZone_SelectedIndexChanged);
             // 
             // gbZoneD
@@ -3312,7 +3312,7 @@ namespace prugui
             this.cbConnectionType.FormattingEnabled = true;
             this.cbConnectionType.Items.AddRange(new object[] {
             "SERIAL_CONNECTION",
-            "WIRELESS"});
+            "Wireless"});
             this.cbConnectionType.Location = new System.Drawing.Point(6, 32);
             this.cbConnectionType.Name = "cbConnectionType";
             this.cbConnectionType.Size = new System.Drawing.Size(151, 21);
@@ -3405,13 +3405,13 @@ namespace prugui
             this.cbDebug.FormattingEnabled = true;
             this.cbDebug.Items.AddRange(new object[] {
             "Live",
-            "PRU4",
-            "PRU5",
-            "PRUStruct254",
-            "PRUStruct253",
-            "PRUStruct252",
-            "PRUStruct251",
-            "PRUStruct250"});
+            "WPRU",
+            "WPRULite",
+            "WPRU3",
+            "WPRU3_2",
+            "WPRU3V1",
+            "WPRU3V2",
+            "WPRU5"});
             this.cbDebug.Location = new System.Drawing.Point(379, 661);
             this.cbDebug.Name = "cbDebug";
             this.cbDebug.Size = new System.Drawing.Size(121, 21);

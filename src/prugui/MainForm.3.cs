@@ -205,19 +205,19 @@ namespace prugui
 					// A channel value matching no case checks nothing, while all five buttons are
 					// still enabled.
 					switch(mi.TransmitChannel){
-						case TransmitChannelType.A:
+						case TransmitChannelType.ChannelA:
 							optMIA.Checked = true;
 							break;
-						case TransmitChannelType.B:
+						case TransmitChannelType.ChannelB:
 							optMIB.Checked = true;
 							break;
-						case TransmitChannelType.C:
+						case TransmitChannelType.ChannelC:
 							optMIC.Checked = true;
 							break;
-						case TransmitChannelType.D:
+						case TransmitChannelType.ChannelD:
 							optMID.Checked = true;
 							break;
-						case TransmitChannelType.Auto:
+						case TransmitChannelType.ChannelE:
 							optMIAuto.Checked = true;
 							break;
 					}
@@ -380,10 +380,10 @@ namespace prugui
 				 * Read Geo-Fence Parameters
 				 */
 				GeoFenceZones gf = new GeoFenceZones(configMgr);
-				// PRU and PRU2 offer a "Disabled" entry and a single selectable zone, so the
+				// WPRU and WPRULite offer a "Disabled" entry and a single selectable zone, so the
 				// per-zone type, trigger and width controls are disabled. Other versions list only
 				// the four zones and enable every zone's controls.
-				if(configMgr.PRUVersion == PRUVersion.PRU || configMgr.PRUVersion == PRUVersion.PRU2) {
+				if(configMgr.PRUVersion == PRUVersion.WPRU || configMgr.PRUVersion == PRUVersion.WPRULite) {
 					cbZone.Items.Clear();
 					cbZone.Items.Add("Disabled");
 					cbZone.Items.Add("ZoneA");

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using PRU;
+using Types = PRU.Types;
 
 namespace prugui
 {
