@@ -24,9 +24,11 @@ namespace prugui.Tests
 		public readonly List<string> Messages = new List<string>();
 		public MainForm Form;
 		readonly Timer closer = new Timer { Interval = 50 };
+		readonly string dataSource;
 
 		public Gui(string unit = null, string dataSource = "WPRU3")
 		{
+			this.dataSource = dataSource;
 			File.Delete(UnitFile);
 			if (unit != null)
 				File.WriteAllText(UnitFile, "<Unit>" + unit + "</Unit>");
@@ -40,6 +42,14 @@ namespace prugui.Tests
 				}
 			};
 			closer.Start();
+			Restart();
+		}
+
+		/// <summary>Closes the window, if open, and starts the program again on the same unit.</summary>
+		public void Restart()
+		{
+			if (Form != null && !Form.IsDisposed)
+				Form.Close();
 			Form = new MainForm();
 			Form.Show();
 			if (dataSource != null)
@@ -53,8 +63,8 @@ namespace prugui.Tests
 
 		public string Text(string name) { return Get<Control>(name).Text; }
 		public void Text(string name, string text) { Get<Control>(name).Text = text; }
-		public bool Checked(string name) { return Get<CheckBox>(name).Checked; }
-		public void Check(string name, bool on = true) { Get<CheckBox>(name).Checked = on; }
+		public bool Checked(string name) { return (bool)Get<Control>(name).GetType().GetProperty("Checked").GetValue(Get<Control>(name)); }
+		public void Check(string name) { Get<Control>(name).GetType().GetProperty("Checked").SetValue(Get<Control>(name), true); }
 		public void Value(string name, int value) { Get<NumericUpDown>(name).Value = value; }
 
 		public void Pick(string name, string item)
