@@ -112,7 +112,7 @@ namespace PRU
 		/// </summary>
 		internal object Get(string name, Type type, object blank)
 		{
-			FieldInfo[] fields = type.IsEnum ? new FieldInfo[0] : type.GetFields(BindingFlags.Public | BindingFlags.Instance);
+			FieldInfo[] fields = Fields(type);
 			string text;
 			if (fields.Length == 0)
 				return Values.TryGetValue(name, out text) ? Decode(text, type) : blank;
@@ -123,12 +123,17 @@ namespace PRU
 
 		internal void Set(string name, object value)
 		{
-			Type type = value.GetType();
-			FieldInfo[] fields = type.IsEnum ? new FieldInfo[0] : type.GetFields(BindingFlags.Public | BindingFlags.Instance);
+			FieldInfo[] fields = Fields(value.GetType());
 			foreach (FieldInfo f in fields)
 				Set(name + "." + f.Name, f.GetValue(value));
 			if (fields.Length == 0)
 				Values[name] = value is bool[] ? string.Join(",", (bool[])value) : Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The fields a struct is kept by; none for a value kept as one setting.</summary>
+		static FieldInfo[] Fields(Type type)
+		{
+			return type.IsEnum ? new FieldInfo[0] : type.GetFields(BindingFlags.Public | BindingFlags.Instance);
 		}
 
 		static object Decode(string text, Type type)

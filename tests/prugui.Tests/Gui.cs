@@ -83,8 +83,6 @@ namespace prugui.Tests
 			return Messages.Count > shown ? Messages.Last() : null;
 		}
 
-		public string Unit { get { return File.ReadAllText(UnitFile); } }
-
 		public void Dispose()
 		{
 			if (!Form.IsDisposed)
