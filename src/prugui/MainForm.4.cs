@@ -139,9 +139,10 @@ namespace prugui
                 td.OutputTriggers = tr;
 
                 ModemInfo mi = new ModemInfo(configMgr);
-                // Any failure in this block ends it early and silently. A bad session timeout
-                // text, for example, leaves the retry settings and modem zones that follow it
-                // unset.
+                // A session timeout text that is no number stops the write through the outer
+                // handler. A box that the read disabled is not sent. Any other failure in this
+                // block ends it early and silently.
+                int sessionTimeout = txtSessionTimeout.Enabled ? Convert.ToInt32(this.txtSessionTimeout.Text) : 0;
                 try
                 {
                     mi.HighPower = this.optMIHigh.Checked;
@@ -161,7 +162,8 @@ namespace prugui
                     mi.MinimumRetransmitInterval = Convert.ToInt32(this.numMIMin.Value);
                     mi.NumberOfTransmits = Convert.ToInt32(this.numMINum.Value);
                     mi.MinimumSignalStrength = Convert.ToInt32(this.numMIMinSig.Value);
-                    mi.SessionTimeout = Convert.ToInt32(this.txtSessionTimeout.Text);
+                    if (txtSessionTimeout.Enabled)
+                        mi.SessionTimeout = sessionTimeout;
                     mi.ConnectRetries = Convert.ToInt32(this.numMIRetryNum.Value);
                     mi.RetryDelay = Convert.ToInt32(this.numMIRetryWait.Value);
 

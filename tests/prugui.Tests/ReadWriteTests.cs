@@ -69,7 +69,7 @@ namespace prugui.Tests
 		}
 
 		[Fact]
-		public void TextThatIsNoPositionStopsTheWrite()
+		public void TextThatIsNoPositionOrNumberStopsTheWrite()
 		{
 			using (Gui gui = new Gui())
 			{
@@ -77,6 +77,9 @@ namespace prugui.Tests
 				gui.Text("txtGPSALat", "45.5N");
 				Assert.StartsWith("Error: \"45.5N\" is not a position such as 45\u00B030.2500'N", gui.Click("btnWrite"));
 				gui.Text("txtGPSALat", "45\u00B030.2500'E");
+				Assert.StartsWith("Error: ", gui.Click("btnWrite"));
+				gui.Text("txtGPSALat", "45\u00B030.2500'N");
+				gui.Text("txtSessionTimeout", "");
 				Assert.StartsWith("Error: ", gui.Click("btnWrite"));
 				gui.Restart();
 				gui.Click("btnRead");
