@@ -169,8 +169,9 @@ namespace prugui
 					PolygonNames pn = new PolygonNames(this.configMgr);
 					cbPolygonName.Items.Clear();
 					cbPolygonName.Items.AddRange(pn.Names);
-					// A handler is added on every successful read and never removed here, so
-					// repeated reads attach UpdatePolygonName more than once.
+					// The handler is removed before it is added, so repeated reads attach
+					// UpdatePolygonName once.
+					configMgr.OnPolygonNameChange -= new PRUConfigMgr.PolygonNameChange(this.UpdatePolygonName);
 					configMgr.OnPolygonNameChange += new PRUConfigMgr.PolygonNameChange(this.UpdatePolygonName);
 					lvPolygonVertex.Items.Clear();
 					lbModemZones.Items.Clear();
