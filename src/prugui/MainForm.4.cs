@@ -669,14 +669,20 @@ namespace prugui
                 foreach (ListViewItem li in this.lvPolygonVertex.Items)
                 {
                     gp = new Types.GeoPoint(li.SubItems[1].Text, li.SubItems[2].Text);
-                    // Moves each vertex one minute north and east. At minute 59 it wraps to 0
-                    // without carrying into the degrees, so 12°59' becomes 12°00'.
+                    // Adds one minute to each vertex's latitude and longitude. At minute 59 it wraps
+                    // to 0 and carries into the degrees, so 12°59' becomes 13°00'.
                     if (gp.Latitude.Minutes == 59)
+                    {
                         gp.Latitude.Minutes = 0;
+                        gp.Latitude.Degrees += 1;
+                    }
                     else
                         gp.Latitude.Minutes += 1;
                     if (gp.Longitude.Minutes == 59)
+                    {
                         gp.Longitude.Minutes = 0;
+                        gp.Longitude.Degrees += 1;
+                    }
                     else
                         gp.Longitude.Minutes += 1;
 

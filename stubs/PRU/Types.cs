@@ -71,15 +71,18 @@ namespace PRU.Types
 	/// </summary>
 	public struct LatitudeType
 	{
-		int degrees, tenThousandths;
+		int tenThousandths;
 		bool south;
 
 		public LatitudeType(string text) : this()
 		{
-			int minutes;
+			int degrees, minutes;
 			south = Coordinate.Parse(text, "NS", out degrees, out minutes, out tenThousandths);
+			Degrees = degrees;
 			Minutes = minutes;
 		}
+
+		public int Degrees { get; set; }
 
 		public int Minutes { get; set; }
 
@@ -87,7 +90,7 @@ namespace PRU.Types
 
 		public override string ToString()
 		{
-			return Coordinate.Format(degrees, Minutes, tenThousandths, south ? 'S' : 'N');
+			return Coordinate.Format(Degrees, Minutes, tenThousandths, south ? 'S' : 'N');
 		}
 	}
 
@@ -96,15 +99,18 @@ namespace PRU.Types
 	/// </summary>
 	public struct LongitudeType
 	{
-		int degrees, tenThousandths;
+		int tenThousandths;
 		bool west;
 
 		public LongitudeType(string text) : this()
 		{
-			int minutes;
+			int degrees, minutes;
 			west = Coordinate.Parse(text, "EW", out degrees, out minutes, out tenThousandths);
+			Degrees = degrees;
 			Minutes = minutes;
 		}
+
+		public int Degrees { get; set; }
 
 		public int Minutes { get; set; }
 
@@ -112,7 +118,7 @@ namespace PRU.Types
 
 		public override string ToString()
 		{
-			return Coordinate.Format(degrees, Minutes, tenThousandths, west ? 'W' : 'E');
+			return Coordinate.Format(Degrees, Minutes, tenThousandths, west ? 'W' : 'E');
 		}
 	}
 

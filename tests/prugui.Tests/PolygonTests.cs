@@ -33,7 +33,7 @@ namespace prugui.Tests
 				gui.Click("btnRead");
 				Assert.Equal(new[] { "Harborx", "Reef" }, gui.Get<ComboBox>("cbPolygonName").Items.Cast<string>());
 				gui.Pick("cbPolygonName", "Harborx");
-				Assert.Equal(new[] { "45\u00B031.2500'N 122\u00B006.0000'W", "45\u00B000.0000'N 122\u00B000.5000'W" }, Vertices(gui));
+				Assert.Equal(new[] { "45\u00B031.2500'N 122\u00B006.0000'W", "46\u00B000.0000'N 123\u00B000.5000'W" }, Vertices(gui));
 			}
 		}
 
