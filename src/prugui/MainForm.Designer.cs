@@ -3679,7 +3679,7 @@ namespace prugui
             this.MaximizeBox = false;
             this.Name = "MainForm";
             this.Text = "GUIExample";
-            this.Load += new System.EventHandler(this.gui_Load);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numPR)).EndInit();

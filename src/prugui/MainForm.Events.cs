@@ -228,7 +228,7 @@ namespace prugui
                 // One zone value is taken from ZoneA and reused for every zone. A zone written
                 // later keeps any field that was not set for it from the zone written before.
                 Types.GeoFenceZoneType gft = gfs.ZoneA;
-                bool PRU3 = false;
+                bool singleZone = false;
 
                 // On WPRU and WPRULite units only the zone picked in cbZone is written. The
                 // selected index is cast to Types.SelectedZoneType, so the combo box order must
@@ -236,12 +236,12 @@ namespace prugui
                 if (configMgr.PRUVersion == Types.PRUVersion.WPRU || configMgr.PRUVersion == Types.PRUVersion.WPRULite)
                 {
                     gfs.SelectedZone = (Types.SelectedZoneType) this.cbZone.SelectedIndex;
-                    PRU3 = true;
+                    singleZone = true;
                 }
 
                 // On those units the zone blocks are matched to cbZone indexes 1 to 4, one block
                 // per index.
-                if ((!PRU3) || ((PRU3) && (cbZone.SelectedIndex == 1)))
+                if ((!singleZone) || ((singleZone) && (cbZone.SelectedIndex == 1)))
                 {
                     // Matches on the literal combo box text. Any other text sends ZoneType.None.
                     if (cbZoneA.Text == "Suppression")
@@ -275,7 +275,7 @@ namespace prugui
                     gfs.ZoneA = gft;
                 }
 
-                if ((!PRU3) || ((PRU3) && (cbZone.SelectedIndex == 2)))
+                if ((!singleZone) || ((singleZone) && (cbZone.SelectedIndex == 2)))
                 {
                     if (cbZoneB.Text == "Suppression")
                         gft.Type = Types.ZoneType.Suppression;
@@ -304,7 +304,7 @@ namespace prugui
                     gfs.ZoneB = gft;
                 }
 
-                if ((!PRU3) || ((PRU3) && (cbZone.SelectedIndex == 3)))
+                if ((!singleZone) || ((singleZone) && (cbZone.SelectedIndex == 3)))
                 {
                     if (cbZoneC.Text == "Suppression")
                         gft.Type = Types.ZoneType.Suppression;
@@ -334,7 +334,7 @@ namespace prugui
                     gfs.ZoneC = gft;
                 }
 
-                if ((!PRU3) || ((PRU3) && (cbZone.SelectedIndex == 4)))
+                if ((!singleZone) || ((singleZone) && (cbZone.SelectedIndex == 4)))
                 {
                     if (cbZoneD.Text == "Suppression")
                         gft.Type = Types.ZoneType.Suppression;
@@ -522,7 +522,7 @@ namespace prugui
             {
                 Types.ConnectionType ct;
                 string port;
-                port = cbComPorts.Text.ToString();
+                port = cbComPorts.Text;
                 // A wireless link sends the port and the ID as a single string, such as "COM3,5".
                 if (numWirelessID.Enabled)
                 {
@@ -590,7 +590,7 @@ namespace prugui
         /// With no serial ports the connection box is disabled, and the unit is simulated as WPRU3
         /// until the debug combo box picks another version.
         /// </summary>
-        private void gui_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             string[] devices = System.IO.Ports.SerialPort.GetPortNames();
             foreach (string device in devices)
